@@ -9,8 +9,8 @@ GameObject smoke = [particles, new UnityStandardAssets.Utility.ParticleSystemDes
 
 void Send(string name)
 {
-	foreach (var item in new[] { box, smoke }.Where(o => o.activeSelf && o.destroyTime > Time.time))
-		foreach (var component in item)
+	foreach (var item in new[] { box, smoke })
+		foreach (var component in item.activeSelf && item.destroyTime > Time.time ? item : [])
 		{
 			component.gameObject = item;
 			component.GetType().GetMethod(name, NonPublic | Instance)?.Invoke(component, []);

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine.
+// Unity engine stand-in.
 using System.Collections;
 
 namespace UnityEngine;
@@ -19,7 +19,7 @@ public class MonoBehaviour
 	public IEnumerator coroutine;
 	public T GetComponent<T>() => gameObject.OfType<T>().FirstOrDefault();
 	public void StartCoroutine(IEnumerator routine) => (coroutine = routine).MoveNext();
-	public static void Destroy(GameObject obj, float t) => obj.destroyTime = Time.time + t;
+	public static void Destroy(GameObject target, float t) => target.destroyTime = Time.time + t;
 }
 
 public class ParticleSystem : MonoBehaviour
